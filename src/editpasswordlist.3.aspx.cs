@@ -573,6 +573,166 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 179844, 69, false });
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control753() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " Reason Required - API calls must provide a Reason\r\n" +
+                "                                        <br />\r\n" +
+                "                                    </fieldset>\r\n" +
+                "                                </div>\r\n                            ";
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 179913, 217, true });
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the API Key tab. Its children are added in their numbered order; the last literal
+        /// closes the fieldset and the div that the first literals opened.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlAPIKeyPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.APIKeyPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            ((System.Web.UI.Control)(@__ctrl)).ID = "APIKeyPage";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl @__ctrl734 = this.__BuildControl__control734();
+            @__parser.AddParsedSubObject(@__ctrl734);
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl735 = this.__BuildControlAPIRestrictionsAlert();
+            @__parser.AddParsedSubObject(@__ctrl735);
+            global::System.Web.UI.LiteralControl @__ctrl736 = this.__BuildControl__control741();
+            @__parser.AddParsedSubObject(@__ctrl736);
+            global::System.Web.UI.WebControls.Label @__ctrl737 = this.__BuildControlLabel2();
+            @__parser.AddParsedSubObject(@__ctrl737);
+            global::System.Web.UI.LiteralControl @__ctrl738 = this.__BuildControl__control742();
+            @__parser.AddParsedSubObject(@__ctrl738);
+            global::System.Web.UI.WebControls.TextBox @__ctrl739 = this.__BuildControlAPIKey();
+            @__parser.AddParsedSubObject(@__ctrl739);
+            global::System.Web.UI.LiteralControl @__ctrl740 = this.__BuildControl__control743();
+            @__parser.AddParsedSubObject(@__ctrl740);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl741 = this.__BuildControlGenerateNewKeyButton();
+            @__parser.AddParsedSubObject(@__ctrl741);
+            global::System.Web.UI.LiteralControl @__ctrl742 = this.__BuildControl__control745();
+            @__parser.AddParsedSubObject(@__ctrl742);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl743 = this.__BuildControlAPI_RetrievePasswords();
+            @__parser.AddParsedSubObject(@__ctrl743);
+            global::System.Web.UI.LiteralControl @__ctrl744 = this.__BuildControl__control746();
+            @__parser.AddParsedSubObject(@__ctrl744);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl745 = this.__BuildControlAPI_UpdatePasswords();
+            @__parser.AddParsedSubObject(@__ctrl745);
+            global::System.Web.UI.LiteralControl @__ctrl746 = this.__BuildControl__control747();
+            @__parser.AddParsedSubObject(@__ctrl746);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl747 = this.__BuildControlAPI_AddPasswords();
+            @__parser.AddParsedSubObject(@__ctrl747);
+            global::System.Web.UI.LiteralControl @__ctrl748 = this.__BuildControl__control748();
+            @__parser.AddParsedSubObject(@__ctrl748);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl749 = this.__BuildControlAPI_RetrieveHistory();
+            @__parser.AddParsedSubObject(@__ctrl749);
+            global::System.Web.UI.LiteralControl @__ctrl750 = this.__BuildControl__control749();
+            @__parser.AddParsedSubObject(@__ctrl750);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl751 = this.__BuildControlAPI_ReturnBlankPasswords();
+            @__parser.AddParsedSubObject(@__ctrl751);
+            global::System.Web.UI.LiteralControl @__ctrl752 = this.__BuildControl__control750();
+            @__parser.AddParsedSubObject(@__ctrl752);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl753 = this.__BuildControlAPI_ReturnBlankPasswordsGenericFields();
+            @__parser.AddParsedSubObject(@__ctrl753);
+            global::System.Web.UI.LiteralControl @__ctrl754 = this.__BuildControl__control751();
+            @__parser.AddParsedSubObject(@__ctrl754);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl755 = this.__BuildControlAPIHashRequired();
+            @__parser.AddParsedSubObject(@__ctrl755);
+            global::System.Web.UI.LiteralControl @__ctrl756 = this.__BuildControl__control752();
+            @__parser.AddParsedSubObject(@__ctrl756);
+            global::System.Web.UI.WebControls.CheckBox @__ctrl757 = this.__BuildControlAPIReasonRequired();
+            @__parser.AddParsedSubObject(@__ctrl757);
+            global::System.Web.UI.LiteralControl @__ctrl758 = this.__BuildControl__control753();
+            @__parser.AddParsedSubObject(@__ctrl758);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 175169, 4983, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1() {
+            global::Telerik.Web.UI.RadMultiPage @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadMultiPage();
+            this.RadMultiPage1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMultiPage1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            global::Telerik.Web.UI.RadPageView @__ctrl1 = this.__BuildControlPasswordListDetailsPage();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.LiteralControl @__ctrl2 = this.__BuildControl__control387();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::Telerik.Web.UI.RadPageView @__ctrl3 = this.__BuildControlCustomizeFieldsPage();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.LiteralControl @__ctrl4 = this.__BuildControl__control728();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::Telerik.Web.UI.RadPageView @__ctrl5 = this.__BuildControlGuidePage();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control733();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::Telerik.Web.UI.RadPageView @__ctrl7 = this.__BuildControlAPIKeyPage();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ID = "form1";
+            global::Telerik.Web.UI.RadMultiPage @__ctrl1 = this.__BuildControlRadMultiPage1();
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Edit Password List</title>\r\n</head>\r\n<body>\r\n    ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control754() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n</body>\r\n</html>\r\n";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the whole page: the HTML around the server form, and the form holding the four tabs.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(passwords_shared_editpasswordlist_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control754();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Visual Studio's Page Inspector helper where that is loaded into the application; null elsewhere.
+        private static readonly global::System.Reflection.MethodInfo @__PageInspector_SetTraceData_Helper = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false)?.GetMethod("SetTraceData");
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __PageInspector_SetTraceData(params object[] data) {
+            if (@__PageInspector_SetTraceData_Helper != null) {
+                @__PageInspector_SetTraceData_Helper.Invoke(null, data);
+            }
+        }
     }
 }
 #pragma warning restore 1591
