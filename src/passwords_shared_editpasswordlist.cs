@@ -1,5 +1,7 @@
 // The page's own code, from which the generated page class ASP.passwords_shared_editpasswordlist_aspx
-// derives: one field for each control that the page's builders store.
+// derives: one field for each control that the page's builders store, and the page's handlers.
+using System;
+using System.Security.Cryptography;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -247,4 +249,19 @@ public class passwords_shared_editpasswordlist : System.Web.UI.Page
     protected RadPageView APIKeyPage;
     protected RadMultiPage RadMultiPage1;
     protected HtmlForm form1;
+
+    protected override void OnInit(EventArgs e)
+    {
+        base.OnInit(e);
+        GenerateNewKeyButton.Click += GenerateNewKeyButton_Click;
+    }
+
+    // Puts a new API key in the API Key box: 32 hexadecimal characters from a cryptographic random source.
+    protected void GenerateNewKeyButton_Click(object sender, EventArgs e)
+    {
+        byte[] key = new byte[16];
+        using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            random.GetBytes(key);
+        APIKey.Text = BitConverter.ToString(key).Replace("-", "");
+    }
 }

@@ -93,3 +93,11 @@ class PageTest(unittest.TestCase):
         self.assertNotIn("UserNameCheckBox", fields)
         self.assertEqual(fields["NoApprovers"], "3")
         self.assertEqual(fields["RadEditor1"], "<b>Guide</b> line")
+
+    def test_generate_new_key_puts_a_new_key_in_the_box(self):
+        first = post_back(get(), "GenerateNewKeyButton")
+        second = post_back(first, "GenerateNewKeyButton")
+        keys = [Form(page).fields["APIKey"] for page in (first, second)]
+        for key in keys:
+            self.assertRegex(key, "^[0-9A-F]{32}$")
+        self.assertNotEqual(keys[0], keys[1])
