@@ -718,6 +718,14 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl3);
         }
         
+        /// <summary>
+        /// The page's place in the application, against which its "~/" paths resolve.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_shared_editpasswordlist_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
