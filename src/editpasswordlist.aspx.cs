@@ -2437,6 +2437,7 @@ namespace ASP {
             this.GenField1FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField1FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -2652,6 +2653,7 @@ namespace ASP {
             this.GenField2FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField2FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -2867,6 +2869,7 @@ namespace ASP {
             this.GenField3FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField3FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -3082,6 +3085,7 @@ namespace ASP {
             this.GenField4FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField4FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -3297,6 +3301,7 @@ namespace ASP {
             this.GenField5FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField5FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -3512,6 +3517,7 @@ namespace ASP {
             this.GenField6FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField6FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -3727,6 +3733,7 @@ namespace ASP {
             this.GenField7FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField7FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -3942,6 +3949,7 @@ namespace ASP {
             this.GenField8FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField8FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -4157,6 +4165,7 @@ namespace ASP {
             this.GenField9FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField9FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }
@@ -4372,6 +4381,7 @@ namespace ASP {
             this.GenField10FieldType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenField10FieldType";
+            @__ctrl.AutoPostBack = true;
             this.__BuildControl__control424(@__ctrl.Items);
             return @__ctrl;
         }

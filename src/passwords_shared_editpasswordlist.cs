@@ -264,4 +264,16 @@ public class passwords_shared_editpasswordlist : System.Web.UI.Page
             random.GetBytes(key);
         APIKey.Text = BitConverter.ToString(key).Replace("-", "");
     }
+
+    // Each generic field shows only the settings container of the type that its field-type combo has chosen.
+    protected override void OnPreRender(EventArgs e)
+    {
+        base.OnPreRender(e);
+        for (int field = 1; field <= 10; field++)
+        {
+            string type = ((RadComboBox)FindControl("GenField" + field + "FieldType")).SelectedValue;
+            foreach (string settings in new[] { "Password", "Select", "Radio" })
+                FindControl(settings + "Field" + field + "Settings").Visible = settings == type;
+        }
+    }
 }

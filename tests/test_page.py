@@ -101,3 +101,11 @@ class PageTest(unittest.TestCase):
         for key in keys:
             self.assertRegex(key, "^[0-9A-F]{32}$")
         self.assertNotEqual(keys[0], keys[1])
+
+    def test_field_type_shows_only_its_settings(self):
+        page = post_back(get(), "GenField2FieldType", GenField1FieldType="Select", GenField2FieldType="Password")
+        for shown in ("SelectField1Settings", "PasswordField2Settings"):
+            self.assertIn('id="%s"' % shown, page)
+        for hidden in ("PasswordField1Settings", "RadioField1Settings", "SelectField2Settings", "RadioField2Settings",
+                       "PasswordField3Settings", "SelectField3Settings", "RadioField3Settings"):
+            self.assertNotIn('id="%s"' % hidden, page)
