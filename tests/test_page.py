@@ -1,5 +1,5 @@
 """The Edit Password List page on its real host, started as the README starts it (start.sh)."""
-import html.parser, os, re, signal, socket, subprocess, time, unittest, urllib.parse, urllib.request
+import html.parser, os, signal, socket, subprocess, time, unittest, urllib.parse, urllib.request
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
 server = url = None
