@@ -10,7 +10,7 @@ SITE=$PWD/site
 RUN=$(mktemp -d)
 chmod 711 "$RUN"  # nginx workers run as another user
 trap 'exit' INT TERM
-trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$RUN"' EXIT
+trap 'rm -rf "$RUN"; kill $(jobs -p) 2>/dev/null' EXIT
 cat > "$RUN/nginx.conf" <<EOF
 pid $RUN/nginx.pid;
 error_log $RUN/error.log;
@@ -26,6 +26,7 @@ http {
     server {
         listen 127.0.0.1:$PORT;
         root $SITE;
+        location /bin/ { return 404; }  # the compiled page, as ASP.NET keeps bin/ from being served
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
@@ -38,4 +39,4 @@ EOF
 fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:"$FCGI_PORT" &
 nginx -c "$RUN/nginx.conf" &
 echo "http://127.0.0.1:$PORT/passwords/shared/editpasswordlist.aspx"
-wait
+wait -n  # stops, and stops the other server, when either server stops

@@ -11,6 +11,16 @@ namespace Telerik.Web.UI
         public RadWebControl() : base(HtmlTextWriterTag.Div) { }
 
         public virtual string Skin { get; set; }
+
+        // Children render without indent: Mono's multi-line TextBox writes the pending indent into its
+        // text, which would then grow by that indent on each postback.
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            int indent = writer.Indent;
+            writer.Indent = 0;
+            base.RenderContents(writer);
+            writer.Indent = indent;
+        }
     }
 
     public class RadPageView : RadWebControl { }

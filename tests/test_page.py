@@ -83,6 +83,21 @@ class PageTest(unittest.TestCase):
         for field in fields:
             self.assertIn('id="%s"' % field, page)
         self.assertNotIn("APIRestrictionsAlert", page)
+        with self.assertRaises(urllib.error.HTTPError):
+            urllib.request.urlopen(urllib.parse.urljoin(url, "/bin/EditPasswordList.dll"))
+
+    def test_start_stops_when_its_port_is_taken(self):
+        with socket.socket() as taken:
+            taken.bind(("127.0.0.1", 0))
+            taken.listen()
+            env = dict(os.environ, PORT=str(taken.getsockname()[1]), FCGI_PORT=str(free_port()))
+            start = subprocess.Popen([os.path.join(ROOT, "start.sh")], env=env, stdout=subprocess.DEVNULL,
+                                     stderr=subprocess.DEVNULL, start_new_session=True)
+            try:
+                self.assertNotEqual(start.wait(120), 0)
+            except subprocess.TimeoutExpired:
+                os.killpg(start.pid, signal.SIGTERM)
+                raise
 
     def test_post_back_keeps_what_was_entered(self):
         page = post_back(get(), PasswordList="Servers", AllowExport="on", UserNameCheckBox=None, NoApprovers="3",
@@ -109,3 +124,5 @@ class PageTest(unittest.TestCase):
         for hidden in ("PasswordField1Settings", "RadioField1Settings", "SelectField2Settings", "RadioField2Settings",
                        "PasswordField3Settings", "SelectField3Settings", "RadioField3Settings"):
             self.assertNotIn('id="%s"' % hidden, page)
+        page = post_back(post_back(page, SelectField1Values="Red\r\nBlue"))
+        self.assertEqual(Form(page).fields["SelectField1Values"], "Red\r\nBlue")
