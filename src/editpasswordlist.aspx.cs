@@ -2238,7 +2238,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control416() {
             global::System.Web.UI.LiteralControl @__ctrl;
             // Opens the Generic Fields table. Its header cells follow the nine-control order of each
-            // group below; the Hide Column cell is left open for the hint image.
+            // group below; the Hide Column cell is left open for Image17.
             @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                                </tr>\r\n                            </" +
                     "table>\r\n                            </div>\r\n\r\n                            " +
                     "<div class=\"title\" style=\"padding-left: 10px;\">Generic Fields</div>\r\n     " +

@@ -10,7 +10,7 @@ namespace Telerik.Web.UI
     {
         public RadWebControl() : base(HtmlTextWriterTag.Div) { }
 
-        public virtual string Skin { get; set; }
+        public string Skin { get; set; }
 
         // Children render without indent: Mono's multi-line TextBox writes the pending indent into its
         // text, which would then grow by that indent on each postback.
