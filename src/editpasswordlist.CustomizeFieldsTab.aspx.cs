@@ -867,7 +867,7 @@ namespace ASP {
             // The trailing literal closes the markup opened by the literals above. It must stay
             // the last child.
             __parser.AddParsedSubObject(__ctrl259);
-            ((passwords_shared_editpasswordlist_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 104410, 69580, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 104410, 69580, false);
             // The same instance that was stored in CustomizeFieldsPage is returned. The caller and
             // the page field therefore refer to one view.
             global::Telerik.Web.UI.RadPageView @__stackCtrl = @__ctrl;

@@ -15,7 +15,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control728() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n\r\n                        <!-- End of Customize Fields Tab -->\r\n\r\n                        <!-- Beginning of Guide Tab -->\r" +
+            @__ctrl.Text = "\r\n\r\n                        <!-- End of Customize Fields Tab -->\r\n\r\n                        <!-- Beginning of Guide Tab -->\r" +
                         "\n                            ";
             // The trace data holds the control, followed by values fixed at build time. Each
             // builder passes its own set, so they are not shared between controls.
@@ -27,7 +27,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control729() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                ";
+            @__ctrl.Text = "\r\n                                ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 174194, 34, true });
             return @__ctrl;
         }
@@ -41,14 +41,14 @@ namespace ASP {
         private global::Telerik.Web.UI.EditorCssFile __BuildControl__control731() {
             global::Telerik.Web.UI.EditorCssFile @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.EditorCssFile();
-            ((global::Telerik.Web.UI.EditorCssFile)(@__ctrl)).Value = "~/App_Themes/EditorContentArea.css";
+            @__ctrl.Value = "~/App_Themes/EditorContentArea.css";
             return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control730(global::Telerik.Web.UI.EditorCssFileCollection __ctrl) {
             global::Telerik.Web.UI.EditorCssFile @__ctrl732 = this.__BuildControl__control731();
-            ((global::Telerik.Web.StronglyTypedStateManagedCollection<global::Telerik.Web.UI.EditorCssFile>)(__ctrl)).Add(@__ctrl732);
+            __ctrl.Add(@__ctrl732);
         }
         
         /// <summary>
@@ -65,20 +65,20 @@ namespace ASP {
             // The field is assigned before any property is set, so the page member refers to this
             // same editor instance from the start.
             this.RadEditor1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadEditor1";
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).Skin = "Metro";
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).Height = new global::System.Web.UI.WebControls.Unit(400, global::System.Web.UI.WebControls.UnitType.Pixel);
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).AutoResizeHeight = false;
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).Width = new global::System.Web.UI.WebControls.Unit(1040, global::System.Web.UI.WebControls.UnitType.Pixel);
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).NewLineMode = global::Telerik.Web.UI.EditorNewLineModes.Br;
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).ToolsFile = "~/App_Data/RadEditorToolbarBasic.xml";
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).ToolbarMode = global::Telerik.Web.UI.EditorToolbarMode.Floating;
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).EnableResize = false;
-            ((global::Telerik.Web.UI.RadWebControl)(@__ctrl)).BorderStyle = global::System.Web.UI.WebControls.BorderStyle.None;
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).StripFormattingOnPaste = global::Telerik.Web.UI.EditorStripFormattingOptions.AllExceptNewLines;
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).EditModes = ((global::Telerik.Web.UI.EditModes)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditModes), 5))));
-            ((global::Telerik.Web.UI.RadEditor)(@__ctrl)).ContentFilters = ((global::Telerik.Web.UI.EditorFilters)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditorFilters), 98947))));
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadEditor1";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(400, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoResizeHeight = false;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(1040, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.NewLineMode = global::Telerik.Web.UI.EditorNewLineModes.Br;
+            @__ctrl.ToolsFile = "~/App_Data/RadEditorToolbarBasic.xml";
+            @__ctrl.ToolbarMode = global::Telerik.Web.UI.EditorToolbarMode.Floating;
+            @__ctrl.EnableResize = false;
+            @__ctrl.BorderStyle = global::System.Web.UI.WebControls.BorderStyle.None;
+            @__ctrl.StripFormattingOnPaste = global::Telerik.Web.UI.EditorStripFormattingOptions.AllExceptNewLines;
+            @__ctrl.EditModes = ((global::Telerik.Web.UI.EditModes)(5));
+            @__ctrl.ContentFilters = ((global::Telerik.Web.UI.EditorFilters)(98947));
             // The stylesheet collection is filled after every other editor property has been set.
             // Its only entry is the one returned by __BuildControl__control731.
             this.__BuildControl__control730(@__ctrl.CssFiles);
@@ -90,7 +90,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control732() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                            ";
+            @__ctrl.Text = "\r\n                            ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 174972, 30, true });
             return @__ctrl;
         }
@@ -107,8 +107,8 @@ namespace ASP {
             // The page field points to this tab before its children are added. Code that looks up
             // GuidePage reaches the same instance that holds RadEditor1.
             this.GuidePage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "GuidePage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GuidePage";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.LiteralControl @__ctrl729 = this.__BuildControl__control729();
             @__parser.AddParsedSubObject(@__ctrl729);
@@ -126,7 +126,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control733() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n\r\n                        <!-- End of Guide Tab -->\r\n\r\n" +
+            @__ctrl.Text = "\r\n\r\n                        <!-- End of Guide Tab -->\r\n\r\n" +
                 "                         <!-- Beginning of API Key Tab -->\r\n                            ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 175024, 145, true });
             return @__ctrl;
@@ -136,7 +136,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control734() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                <div style=\"padding: 10px;\">   \r\n\r\n                                " +
+            @__ctrl.Text = "\r\n                                <div style=\"padding: 10px;\">   \r\n\r\n                                " +
                 "    If you would like to expose this Password List\'s data via the Passwordstate API" +
                 ", please generate an API Key and choose the settings as appropriate.<br /><br />\r" +
                 "\n\r\n                                    <strong>Please Note: </strong>There is also" +
@@ -182,7 +182,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control740() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "Please note your Security Administrator(s) have restricted various features on " +
+            @__ctrl.Text = "Please note your Security Administrator(s) have restricted various features on " +
                 "this screen.<br /><br />";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 176121, 103, true });
             return @__ctrl;
@@ -265,7 +265,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control741() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                    <fieldset style=\"padding-left: 7px; padding-bottom: 10px;\">\r\n" +
+            @__ctrl.Text = "\r\n                                    <fieldset style=\"padding-left: 7px; padding-bottom: 10px;\">\r\n" +
                 "                                    <legend>API Key</legend>\r\n" +
                 "                                     Click on the <strong>Generate New Key</strong> button below to create a new API Key for this Password List - this key will give 3rd party programs full access to the contents of this Password List.<br /><br />\r\n" +
                 "                                    <table cellpadding=\"0\" cellspacing=\"0\">\r\n" +
@@ -293,7 +293,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control742() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                            </td>\r\n                                           " +
+            @__ctrl.Text = "\r\n                                            </td>\r\n                                           " +
                 " <td>";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 176982, 101, true });
             return @__ctrl;
@@ -319,7 +319,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control743() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                                 ";
+            @__ctrl.Text = "\r\n                                                 ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 177151, 51, true });
             return @__ctrl;
         }
@@ -328,7 +328,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control744() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "Generate New Key";
+            @__ctrl.Text = "Generate New Key";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 177278, 16, true });
             return @__ctrl;
         }
@@ -356,7 +356,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control745() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n                                            </td>\r\n" +
+            @__ctrl.Text = "\r\n                                            </td>\r\n" +
                 "                                        </tr>\r\n" +
                 "                                        <tr>\r\n" +
                 "                                            <td style=\"width: 65px;\"></td>\r\n" +
@@ -397,7 +397,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control746() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " API is authorized to retrieve Passwords\r\n                                       " +
+            @__ctrl.Text = " API is authorized to retrieve Passwords\r\n                                       " +
                 " <br />\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 178372, 130, true });
             return @__ctrl;
@@ -423,7 +423,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control747() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " API is authorized to update Passwords\r\n                                        <br " +
+            @__ctrl.Text = " API is authorized to update Passwords\r\n                                        <br " +
                 "/>\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 178572, 128, true });
             return @__ctrl;
@@ -448,7 +448,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control748() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " API is authorized to add new Passwords\r\n                                        <br " +
+            @__ctrl.Text = " API is authorized to add new Passwords\r\n                                        <br " +
                 "/>\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 178767, 129, true });
             return @__ctrl;
@@ -473,7 +473,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control749() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " API is authorized to retrieve Password History\r\n                               " +
+            @__ctrl.Text = " API is authorized to retrieve Password History\r\n                               " +
                 "         <br />\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 178966, 137, true });
             return @__ctrl;
@@ -499,7 +499,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control750() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " Return blank Password value instead of actual Password\r\n                  " +
+            @__ctrl.Text = " Return blank Password value instead of actual Password\r\n                  " +
                 "                      <br />\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 179179, 145, true });
             return @__ctrl;
@@ -525,7 +525,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control751() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " Return blank Password value for Generic Fields of Type Password\r\n           " +
+            @__ctrl.Text = " Return blank Password value for Generic Fields of Type Password\r\n           " +
                 "                             <br />\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 179413, 154, true });
             return @__ctrl;
@@ -551,7 +551,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control752() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " Mandatory Hash - Passwords must be returned as a Hash, using the HashType p" +
+            @__ctrl.Text = " Mandatory Hash - Passwords must be returned as a Hash, using the HashType p" +
                 "arameter (retrieving and updating passwords)\r\n                                  " +
                 "      <br />\r\n                                        ";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 179634, 210, true });
@@ -578,7 +578,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control753() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = " Reason Required - API calls must provide a Reason\r\n" +
+            @__ctrl.Text = " Reason Required - API calls must provide a Reason\r\n" +
                 "                                        <br />\r\n" +
                 "                                    </fieldset>\r\n" +
                 "                                </div>\r\n                            ";
@@ -595,8 +595,8 @@ namespace ASP {
             global::Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadPageView();
             this.APIKeyPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "APIKeyPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "APIKeyPage";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.LiteralControl @__ctrl734 = this.__BuildControl__control734();
             @__parser.AddParsedSubObject(@__ctrl734);
@@ -657,8 +657,8 @@ namespace ASP {
             global::Telerik.Web.UI.RadMultiPage @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadMultiPage();
             this.RadMultiPage1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMultiPage1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadMultiPage1";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             global::Telerik.Web.UI.RadPageView @__ctrl1 = this.__BuildControlPasswordListDetailsPage();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -682,7 +682,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ID = "form1";
+            @__ctrl.ID = "form1";
             global::Telerik.Web.UI.RadMultiPage @__ctrl1 = this.__BuildControlRadMultiPage1();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             return @__ctrl;
@@ -692,7 +692,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control1() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Edit Password List</title>\r\n</head>\r\n<body>\r\n    ";
+            @__ctrl.Text = "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Edit Password List</title>\r\n</head>\r\n<body>\r\n    ";
             return @__ctrl;
         }
         
@@ -700,7 +700,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control754() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
-            ((global::System.Web.UI.LiteralControl)(@__ctrl)).Text = "\r\n</body>\r\n</html>\r\n";
+            @__ctrl.Text = "\r\n</body>\r\n</html>\r\n";
             return @__ctrl;
         }
         
@@ -723,7 +723,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public passwords_shared_editpasswordlist_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

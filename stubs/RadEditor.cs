@@ -4,11 +4,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Web.UI;
 
-namespace Telerik.Web
-{
-    public class StronglyTypedStateManagedCollection<T> : Collection<T> { }
-}
-
 namespace Telerik.Web.UI
 {
     public enum EditorNewLineModes { Br }
@@ -28,7 +23,7 @@ namespace Telerik.Web.UI
         public string Value { get; set; }
     }
 
-    public class EditorCssFileCollection : StronglyTypedStateManagedCollection<EditorCssFile> { }
+    public class EditorCssFileCollection : Collection<EditorCssFile> { }
 
     public class RadEditor : RadWebControl, IPostBackDataHandler
     {
