@@ -43,9 +43,7 @@ namespace ASP {
             // The standard fields start here. Each one is a fixed triple in this order: a checkbox
             // that shows the field, a checkbox that makes it required, and a checkbox that hides
             // it as a column. The same triple repeats for Title, UserName, Description,
-            // AccountType, URL, Password, PasswordStrength, ExpiryDate and Notes. Code that walks
-            // the children by position depends on this three-control stride and on the literal
-            // that separates each control.
+            // AccountType, URL, Password, PasswordStrength, ExpiryDate and Notes.
             __ctrl4 = this.__BuildControlTitleCheckBox();
             __parser.AddParsedSubObject(__ctrl4);
             System.Web.UI.LiteralControl __ctrl5;
